@@ -1,0 +1,29 @@
+namespace GarleVia
+{
+	using System.Collections;
+	using System.Reflection;
+	using System.Runtime.CompilerServices;
+	using System.Runtime.InteropServices;
+
+	[ComImport, ClassInterface(ClassInterfaceType.None), DefaultMember("Item"), Guid("05555597-7D5F-11D2-A1C7-006008E3229E")]
+	public class PieceCaptionsClass : IPieceCaptions, PieceCaptions, IEnumerable
+	{
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(-4)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		public virtual extern IEnumerator GetEnumerator();
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		public virtual extern PieceCaption Add([In, Optional, MarshalAs(UnmanagedType.Struct)] object Index, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Key);
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(0)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		public virtual extern PieceCaption Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
+		public virtual extern void Remove([In, MarshalAs(UnmanagedType.Struct)] object Index);
+
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
+		public virtual extern void Clear();
+	}
+}

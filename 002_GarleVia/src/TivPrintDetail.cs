@@ -1,0 +1,19 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace GarleVia
+{
+
+	[Guid("63D8C652-6F5D-11D4-B35E-006008E3229E")]
+	public enum TivPrintDetail
+	{
+		tivPrintNoDetail,
+		tivPrintUnknownError,
+		tivPrintFailToStartPrint,
+		tivPrintCantOpenPreview,
+		tivPrintApplicationAbort,
+		tivPrintUserAbort,
+		tivPrintOutOfDisk,
+		tivPrintOutOfMemory
+	}
+}

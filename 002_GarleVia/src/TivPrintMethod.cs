@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace GarleVia
+{
+
+	[Guid("63D8C650-6F5D-11D4-B35E-006008E3229E")]
+	public enum TivPrintMethod
+	{
+		tivPrintStart,
+		tivPrintPreview,
+		tivPrintDirect
+	}
+}
