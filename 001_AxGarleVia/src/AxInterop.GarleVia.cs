@@ -5,6 +5,7 @@ namespace AxGarleVia
     using System;
     using System.ComponentModel;
     using System.Drawing;
+    using Font = System.Drawing.Font;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Windows.Forms;
