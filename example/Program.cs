@@ -1,8 +1,9 @@
 // The control's events on both paths, with the stand-in (stubs/) doing the native control's part.
-// Usage: mono GarleVia.Example.exe [minutes]   (under xvfb-run: AxLanvoTorView is a Windows Forms control)
+// Usage: mono GarleVia.Example.exe [minutes] [fixedColumns]   (under xvfb-run: AxLanvoTorView is a Windows Forms control)
 namespace GarleVia.Example
 {
     using System;
+    using System.Reflection;
     using System.Runtime.InteropServices;
     using System.Windows.Forms;
     using AxGarleVia;
@@ -13,6 +14,7 @@ namespace GarleVia.Example
         private static void Main(string[] args)
         {
             int minutes = args.Length > 0 ? int.Parse(args[0]) : 30;
+            short fixedColumns = args.Length > 1 ? short.Parse(args[1]) : (short)2;
 
             Console.WriteLine("1. Interop path: _DLanvoTorViewEvents_Event");
             LanvoTorViewStandIn control = new LanvoTorViewStandIn();
@@ -63,10 +65,23 @@ namespace GarleVia.Example
             hosted.Fire("BeforePieceMoveMouseChange", bounds);
             Console.WriteLine("   maxTime back at the control: " + bounds[2]);
 
-            Console.WriteLine("3. AxLanvoTorView.Items with no control on this platform");
+            Console.WriteLine("3. AxLanvoTorView's methods and properties, forwarded to its control");
+            Form form = new Form();
+            form.Controls.Add(view);
+            // What AxHost does on Windows once it has created the control: keeps it as what GetOcx()
+            // returns (Mono's AxHost keeps it in its field "instance") and runs the view's AttachInterfaces().
+            typeof(AxHost).GetField("instance", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(view, hosted);
+            typeof(AxLanvoTorView).GetMethod("AttachInterfaces", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, null);
+            view.FixedColumns = fixedColumns;
+            Console.WriteLine("   FixedColumns through " + view.Name + ": " + view.FixedColumns + "; on the control: " + hosted.FixedColumns);
+            view.CtlRefresh(TivRefreshType.tivRefreshAll);
+            view.DoScroll(1, fixedColumns);
+            Console.WriteLine("   calls the control received: " + string.Join(", ", hosted.Calls));
+
+            Console.WriteLine("4. AxLanvoTorView.Items with no control on this platform");
             try
             {
-                Console.WriteLine(view.Items);
+                Console.WriteLine(new AxLanvoTorView().Items);
             }
             catch (AxHost.InvalidActiveXStateException ex)
             {
