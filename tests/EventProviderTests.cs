@@ -24,6 +24,7 @@ namespace GarleVia.Tests
             control.Events.AfterPieceMove += handler;
             control.Fire("AfterPieceMove", cancel, 45);
             control.Events.AfterPieceMove -= handler;
+            control.Events.AfterPieceMove -= handler;
             control.Fire("AfterPieceMove", cancel, 15);
 
             Assert.Equal(1, calls);

@@ -108,7 +108,7 @@ namespace GarleVia {
                 System.Threading.Monitor.Enter(this);
                 // The count is read once, before the loop, and covers helpers of all events. It
                 // decides below whether this removal empties the list.
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 // Example with helpers [AfterPrintDialog h, Click g]: tmp_count is 2 and index 0
                 // matches. That helper is removed and unadvised, and because 2 > 1 the loop stops,
                 // leaving the Click helper on the live connection point.
@@ -186,7 +186,7 @@ namespace GarleVia {
         public void remove_BeforePrintDialog(_DLanvoTorViewEvents_BeforePrintDialogEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_BeforePrintDialogDelegate != null) 
@@ -246,7 +246,7 @@ namespace GarleVia {
         public void remove_BeforePieceTimeMouseChange(_DLanvoTorViewEvents_BeforePieceTimeMouseChangeEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_BeforePieceTimeMouseChangeDelegate != null) 
@@ -304,7 +304,7 @@ namespace GarleVia {
         public void remove_PreBeforePieceProgressMouseChange(_DLanvoTorViewEvents_PreBeforePieceProgressMouseChangeEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_PreBeforePieceProgressMouseChangeDelegate != null) 
@@ -363,7 +363,7 @@ namespace GarleVia {
         public void remove_AfterPieceDivideMouseChange(_DLanvoTorViewEvents_AfterPieceDivideMouseChangeEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_AfterPieceDivideMouseChangeDelegate != null) 
@@ -422,7 +422,7 @@ namespace GarleVia {
         public void remove_BeforePieceDivideMouseChange(_DLanvoTorViewEvents_BeforePieceDivideMouseChangeEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_BeforePieceDivideMouseChangeDelegate != null) 
@@ -476,7 +476,7 @@ namespace GarleVia {
         public void remove_BeforePieceMoveMouseChange(_DLanvoTorViewEvents_BeforePieceMoveMouseChangeEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     // Both conditions must hold. The null test comes first, so Equals is never
@@ -534,7 +534,7 @@ namespace GarleVia {
         public void remove_AfterCellIndentMouseChange(_DLanvoTorViewEvents_AfterCellIndentMouseChangeEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_AfterCellIndentMouseChangeDelegate != null) 
@@ -590,7 +590,7 @@ namespace GarleVia {
         public void remove_BeforeCellIndentMouseChange(_DLanvoTorViewEvents_BeforeCellIndentMouseChangeEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_BeforeCellIndentMouseChangeDelegate != null) 
@@ -648,7 +648,7 @@ namespace GarleVia {
         public void remove_AfterPieceProgressMouseChange(_DLanvoTorViewEvents_AfterPieceProgressMouseChangeEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_AfterPieceProgressMouseChangeDelegate != null) 
@@ -705,7 +705,7 @@ namespace GarleVia {
         public void remove_BeforePieceProgressMouseChange(_DLanvoTorViewEvents_BeforePieceProgressMouseChangeEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_BeforePieceProgressMouseChangeDelegate != null) 
@@ -762,7 +762,7 @@ namespace GarleVia {
         public void remove_PiecePaneTrackingEnd(_DLanvoTorViewEvents_PiecePaneTrackingEndEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_PiecePaneTrackingEndDelegate != null) 
@@ -817,7 +817,7 @@ namespace GarleVia {
         public void remove_AfterBalloonEdit(_DLanvoTorViewEvents_AfterBalloonEditEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_AfterBalloonEditDelegate != null) 
@@ -872,7 +872,7 @@ namespace GarleVia {
         public void remove_BeforeBalloonEdit(_DLanvoTorViewEvents_BeforeBalloonEditEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_BeforeBalloonEditDelegate != null) 
@@ -927,7 +927,7 @@ namespace GarleVia {
         public void remove_PieceMoveStart(_DLanvoTorViewEvents_PieceMoveStartEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_PieceMoveStartDelegate != null) 
@@ -980,7 +980,7 @@ namespace GarleVia {
         public void remove_AfterColumnWidthChange(_DLanvoTorViewEvents_AfterColumnWidthChangeEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_AfterColumnWidthChangeDelegate != null) 
@@ -1033,7 +1033,7 @@ namespace GarleVia {
         public void remove_AfterCellPaneWidthChange(_DLanvoTorViewEvents_AfterCellPaneWidthChangeEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_AfterCellPaneWidthChangeDelegate != null) 
@@ -1087,7 +1087,7 @@ namespace GarleVia {
         public void remove_AfterWidthPerScaleChange(_DLanvoTorViewEvents_AfterWidthPerScaleChangeEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_AfterWidthPerScaleChangeDelegate != null) 
@@ -1140,7 +1140,7 @@ namespace GarleVia {
         public void remove_RequestTipText(_DLanvoTorViewEvents_RequestTipTextEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_RequestTipTextDelegate != null) 
@@ -1193,7 +1193,7 @@ namespace GarleVia {
         public void remove_EndPrint(_DLanvoTorViewEvents_EndPrintEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_EndPrintDelegate != null) 
@@ -1245,7 +1245,7 @@ namespace GarleVia {
         public void remove_DragTipFormat(_DLanvoTorViewEvents_DragTipFormatEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_DragTipFormatDelegate != null) 
@@ -1298,7 +1298,7 @@ namespace GarleVia {
         public void remove_AfterVerScroll(_DLanvoTorViewEvents_AfterVerScrollEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_AfterVerScrollDelegate != null) 
@@ -1353,7 +1353,7 @@ namespace GarleVia {
         public void remove_BeforeVerScroll(_DLanvoTorViewEvents_BeforeVerScrollEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_BeforeVerScrollDelegate != null) 
@@ -1406,7 +1406,7 @@ namespace GarleVia {
         public void remove_AfterHorScroll(_DLanvoTorViewEvents_AfterHorScrollEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_AfterHorScrollDelegate != null) 
@@ -1463,7 +1463,7 @@ namespace GarleVia {
         public void remove_BeforeHorScroll(_DLanvoTorViewEvents_BeforeHorScrollEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_BeforeHorScrollDelegate != null) 
@@ -1516,7 +1516,7 @@ namespace GarleVia {
         public void remove_AfterPieceMove(_DLanvoTorViewEvents_AfterPieceMoveEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_AfterPieceMoveDelegate != null) 
@@ -1573,7 +1573,7 @@ namespace GarleVia {
         public void remove_BeforePieceMove(_DLanvoTorViewEvents_BeforePieceMoveEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_BeforePieceMoveDelegate != null) 
@@ -1627,7 +1627,7 @@ namespace GarleVia {
         public void remove_FooterPrint(_DLanvoTorViewEvents_FooterPrintEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_FooterPrintDelegate != null) 
@@ -1680,7 +1680,7 @@ namespace GarleVia {
         public void remove_HeaderPrint(_DLanvoTorViewEvents_HeaderPrintEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_HeaderPrintDelegate != null) 
@@ -1734,7 +1734,7 @@ namespace GarleVia {
         public void remove_Compare(_DLanvoTorViewEvents_CompareEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_CompareDelegate != null) 
@@ -1790,7 +1790,7 @@ namespace GarleVia {
         public void remove_AfterPieceTimeChange(_DLanvoTorViewEvents_AfterPieceTimeChangeEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_AfterPieceTimeChangeDelegate != null) 
@@ -1844,7 +1844,7 @@ namespace GarleVia {
         public void remove_BeforePieceTimeChange(_DLanvoTorViewEvents_BeforePieceTimeChangeEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_BeforePieceTimeChangeDelegate != null) 
@@ -1898,7 +1898,7 @@ namespace GarleVia {
         public void remove_AfterPieceAdd(_DLanvoTorViewEvents_AfterPieceAddEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_AfterPieceAddDelegate != null) 
@@ -1951,7 +1951,7 @@ namespace GarleVia {
         public void remove_BeforePieceAdd(_DLanvoTorViewEvents_BeforePieceAddEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_BeforePieceAddDelegate != null) 
@@ -2008,7 +2008,7 @@ namespace GarleVia {
         public void remove_AfterCellSelect(_DLanvoTorViewEvents_AfterCellSelectEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_AfterCellSelectDelegate != null) 
@@ -2061,7 +2061,7 @@ namespace GarleVia {
         public void remove_AfterPieceSelect(_DLanvoTorViewEvents_AfterPieceSelectEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_AfterPieceSelectDelegate != null) 
@@ -2115,7 +2115,7 @@ namespace GarleVia {
         public void remove_AfterCellEdit(_DLanvoTorViewEvents_AfterCellEditEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_AfterCellEditDelegate != null) 
@@ -2170,7 +2170,7 @@ namespace GarleVia {
         public void remove_BeforeCellEdit(_DLanvoTorViewEvents_BeforeCellEditEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_BeforeCellEditDelegate != null) 
@@ -2223,7 +2223,7 @@ namespace GarleVia {
         public void remove_PieceFinish(_DLanvoTorViewEvents_PieceFinishEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_PieceFinishDelegate != null) 
@@ -2275,7 +2275,7 @@ namespace GarleVia {
         public void remove_PieceStart(_DLanvoTorViewEvents_PieceStartEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_PieceStartDelegate != null) 
@@ -2329,7 +2329,7 @@ namespace GarleVia {
         public void remove_OLEDragDrop(_DLanvoTorViewEvents_OLEDragDropEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_OLEDragDropDelegate != null) 
@@ -2381,7 +2381,7 @@ namespace GarleVia {
         public void remove_OLEDragOver(_DLanvoTorViewEvents_OLEDragOverEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_OLEDragOverDelegate != null) 
@@ -2434,7 +2434,7 @@ namespace GarleVia {
         public void remove_OLECompleteDrag(_DLanvoTorViewEvents_OLECompleteDragEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_OLECompleteDragDelegate != null) 
@@ -2485,7 +2485,7 @@ namespace GarleVia {
         public void remove_OLESetData(_DLanvoTorViewEvents_OLESetDataEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_OLESetDataDelegate != null) 
@@ -2538,7 +2538,7 @@ namespace GarleVia {
         public void remove_OLEGiveFeedback(_DLanvoTorViewEvents_OLEGiveFeedbackEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_OLEGiveFeedbackDelegate != null) 
@@ -2589,7 +2589,7 @@ namespace GarleVia {
         public void remove_OLEStartDrag(_DLanvoTorViewEvents_OLEStartDragEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_OLEStartDragDelegate != null) 
@@ -2641,7 +2641,7 @@ namespace GarleVia {
         public void remove_MouseUp(_DLanvoTorViewEvents_MouseUpEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_MouseUpDelegate != null) 
@@ -2692,7 +2692,7 @@ namespace GarleVia {
         public void remove_MouseMove(_DLanvoTorViewEvents_MouseMoveEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     // The null test rejects helpers of other events, and Equals then compares
@@ -2746,7 +2746,7 @@ namespace GarleVia {
         public void remove_MouseDown(_DLanvoTorViewEvents_MouseDownEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_MouseDownDelegate != null) 
@@ -2798,7 +2798,7 @@ namespace GarleVia {
         public void remove_KeyUp(_DLanvoTorViewEvents_KeyUpEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_KeyUpDelegate != null) 
@@ -2849,7 +2849,7 @@ namespace GarleVia {
         public void remove_KeyPress(_DLanvoTorViewEvents_KeyPressEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_KeyPressDelegate != null) 
@@ -2901,7 +2901,7 @@ namespace GarleVia {
         public void remove_KeyDown(_DLanvoTorViewEvents_KeyDownEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_KeyDownDelegate != null) 
@@ -2952,7 +2952,7 @@ namespace GarleVia {
         public void remove_DblClick(_DLanvoTorViewEvents_DblClickEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_DblClickDelegate != null) 
@@ -3005,7 +3005,7 @@ namespace GarleVia {
         public void remove_Click(_DLanvoTorViewEvents_ClickEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
-                int tmp_count = m_aEventSinkHelpers.Count;
+                int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     if ((((tmp_sinkHelper.m_ClickDelegate != null) 
