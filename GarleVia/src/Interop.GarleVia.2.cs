@@ -4,7 +4,7 @@ namespace GarleVia {
     using System.Runtime.InteropServices;
     using stdole;
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("F086247F-8CCE-4469-BFCB-51D05EB93E83")]
     public interface ICaption {
         [SpecialName()]
@@ -19,7 +19,7 @@ namespace GarleVia {
     
     [ComImport()]
     [DefaultMember("Value")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("05555583-7D5F-11D2-A1C7-006008E3229E")]
     public interface ICell {
         [DispId(11)]
@@ -28,7 +28,7 @@ namespace GarleVia {
 
     [ComImport()]
     [GuidAttribute("05555584-7D5F-11D2-A1C7-006008E3229E")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [DefaultMember("Item")]
     public interface ICells : System.Collections.IEnumerable {
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
@@ -41,7 +41,7 @@ namespace GarleVia {
 
     [ComImport()]
     [GuidAttribute("05555578-7D5F-11D2-A1C7-006008E3229E")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IColumnHeader {
         [SpecialName()]
         [DispId(2)]
@@ -57,7 +57,7 @@ namespace GarleVia {
 
     [ComImport()]
     [GuidAttribute("05555579-7D5F-11D2-A1C7-006008E3229E")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [DefaultMember("Item")]
     public interface IColumnHeaders : System.Collections.IEnumerable {
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
@@ -77,7 +77,7 @@ namespace GarleVia {
 
     [ComImport()]
     [GuidAttribute("DE398C7D-EBCF-4B78-B0E6-72035925C693")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [DefaultMember("Item")]
     public interface IBalloons : System.Collections.IEnumerable {
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
@@ -97,7 +97,7 @@ namespace GarleVia {
 
     [ComImport()]
     [GuidAttribute("0581C984-D07B-4329-B108-DB196BE3B1E1")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IBalloon {
         [DispId(10)]
         bool IsVisible();

@@ -7,7 +7,7 @@ namespace GarleVia
     using System.Runtime.InteropServices;
     using stdole;
 
-    [TypeLibType((short) 0x1040), ComImport, DefaultMember("Value"), Guid("05555580-7D5F-11D2-A1C7-006008E3229E")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, DefaultMember("Value"), Guid("05555580-7D5F-11D2-A1C7-006008E3229E")]
     public interface IPiece
     {
         [DispId(12), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -20,7 +20,7 @@ namespace GarleVia
         SpecialTimes GetSpecialTimes();
     }
 
-    [Guid("0555556C-7D5F-11D2-A1C7-006008E3229E"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("0555556C-7D5F-11D2-A1C7-006008E3229E"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface ILetterScale
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName, DispId(1)]
@@ -32,7 +32,7 @@ namespace GarleVia
         object GetFontProperty([In] TivFontProperty Prop);
     }
 
-    [Guid("4CFE6E93-5920-11D3-A3DA-006008E3229E"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("4CFE6E93-5920-11D3-A3DA-006008E3229E"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IDragTip
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]
@@ -44,7 +44,7 @@ namespace GarleVia
         object GetFontProperty([In] TivFontProperty Prop);
     }
 
-    [TypeLibType((short) 0x1040), ComImport, DefaultMember("Item"), Guid("0555557D-7D5F-11D2-A1C7-006008E3229E")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, DefaultMember("Item"), Guid("0555557D-7D5F-11D2-A1C7-006008E3229E")]
     public interface IPieceCaptions : IEnumerable
     {
         [DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -62,14 +62,14 @@ namespace GarleVia
         void Clear();
     }
 
-    [Guid("0555557C-7D5F-11D2-A1C7-006008E3229E"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("0555557C-7D5F-11D2-A1C7-006008E3229E"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IPieceCaption
     {
         [DispId(9), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void Image([MarshalAs(UnmanagedType.BStr), In] string ImageListKey, [MarshalAs(UnmanagedType.BStr), In] string ImageKey);
     }
 
-    [ComImport, Guid("05555587-7D5F-11D2-A1C7-006008E3229E"), DefaultMember("Item"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("05555587-7D5F-11D2-A1C7-006008E3229E"), DefaultMember("Item"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IItems : IEnumerable
     {
         [DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -92,7 +92,7 @@ namespace GarleVia
         int Move([In] int OldIndex, [In] int NewIndex, [MarshalAs(UnmanagedType.Struct), Optional, In] object Count);
     }
 
-    [DefaultMember("Value"), Guid("05555586-7D5F-11D2-A1C7-006008E3229E"), TypeLibType((short) 0x1040), ComImport]
+    [DefaultMember("Value"), Guid("05555586-7D5F-11D2-A1C7-006008E3229E"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IItem
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(8)]
@@ -100,7 +100,7 @@ namespace GarleVia
         HittingPieces GetPieceByTime([In, MarshalAs(UnmanagedType.Struct)] object Date);
     }
 
-    [TypeLibType((short) 0x1040), Guid("05555581-7D5F-11D2-A1C7-006008E3229E"), DefaultMember("Item"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("05555581-7D5F-11D2-A1C7-006008E3229E"), DefaultMember("Item"), ComImport]
     public interface IPieces : IEnumerable
     {
         [DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -121,7 +121,7 @@ namespace GarleVia
         Piece AddFromTemplate([MarshalAs(UnmanagedType.Struct), In] object PieceTemplateIndex, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Index, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Key);
     }
 
-    [TypeLibType((short) 0x1040), Guid("0555557A-7D5F-11D2-A1C7-006008E3229E"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("0555557A-7D5F-11D2-A1C7-006008E3229E"), ComImport]
     public interface IProgress
     {
         [DispId(10), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -130,21 +130,21 @@ namespace GarleVia
         float DateTimeToPercent([MarshalAs(UnmanagedType.Struct), In] object Value);
     }
 
-    [ComImport, Guid("5FC2DDAF-E442-4BBE-A0C7-F1510590466B"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("5FC2DDAF-E442-4BBE-A0C7-F1510590466B"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IProgressLine
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(5)]
         bool IsVisible();
     }
 
-    [Guid("0555557F-7D5F-11D2-A1C7-006008E3229E"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("0555557F-7D5F-11D2-A1C7-006008E3229E"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IPointShape
     {
         [DispId(5), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void Image([MarshalAs(UnmanagedType.BStr), In] string ImageListKey, [MarshalAs(UnmanagedType.BStr), In] string ImageKey);
     }
 
-    [TypeLibType((short) 0x1040), ComImport, DefaultMember("Item"), Guid("E5000CC6-CAB5-11D4-884F-006008E3229E")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, DefaultMember("Item"), Guid("E5000CC6-CAB5-11D4-884F-006008E3229E")]
     public interface IImages : IEnumerable
     {
         [DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -162,7 +162,7 @@ namespace GarleVia
         void Clear();
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("E5000CC1-CAB5-11D4-884F-006008E3229E"), DefaultMember("Item")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("E5000CC1-CAB5-11D4-884F-006008E3229E"), DefaultMember("Item")]
     public interface IImageLists : IEnumerable
     {
         [DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -180,14 +180,14 @@ namespace GarleVia
         void Clear();
     }
 
-    [TypeLibType((short) 0x1040), Guid("C160977F-3F33-482B-9E95-6FCF659BCD71"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("C160977F-3F33-482B-9E95-6FCF659BCD71"), ComImport]
     public interface IMarkShape
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(4)]
         void Image([MarshalAs(UnmanagedType.BStr), In] string ImageListKey, [MarshalAs(UnmanagedType.BStr), In] string ImageKey);
     }
 
-    [DefaultMember("Item"), Guid("82DDFDD1-8B7F-45F9-9571-195A52813B26"), TypeLibType((short) 0x1040), ComImport]
+    [DefaultMember("Item"), Guid("82DDFDD1-8B7F-45F9-9571-195A52813B26"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IHittingPieces : IEnumerable
     {
         [DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -198,7 +198,7 @@ namespace GarleVia
         Piece Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
     }
 
-    [DefaultMember("Item"), ComImport, Guid("0108602A-0C0A-4981-A7A2-A0F6D0A95F1D"), TypeLibType((short) 0x1040)]
+    [DefaultMember("Item"), ComImport, Guid("0108602A-0C0A-4981-A7A2-A0F6D0A95F1D"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IJoinRelatedLines : IEnumerable
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4)]

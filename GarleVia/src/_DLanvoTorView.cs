@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 using stdole;
 
-    [ComImport, Guid("0555558C-7D5F-11D2-A1C7-006008E3229E"), TypeLibType((short)4112), InterfaceType((short)2)]
+    [ComImport, Guid("0555558C-7D5F-11D2-A1C7-006008E3229E"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DLanvoTorView
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-552)]
