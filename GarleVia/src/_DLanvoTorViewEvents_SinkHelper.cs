@@ -173,120 +173,120 @@ namespace GarleVia
 			m_ClickDelegate = null;
 		}
 
-		public void AfterPrintDialog(ReturnBoolean PrintCancel, PrintDialogInfo PrintDialog)
+		public void AfterPrintDialog(ReturnBoolean Cancel, PrintDialogInfo PrintDialogInfo)
 		{
 			_DLanvoTorViewEvents_AfterPrintDialogEventHandler afterPrintDialogDelegate = m_AfterPrintDialogDelegate;
 			if (afterPrintDialogDelegate != null)
 			{
-				afterPrintDialogDelegate(PrintCancel, PrintDialog);
+				afterPrintDialogDelegate(Cancel, PrintDialogInfo);
 			}
 		}
 
-		public void BeforePrintDialog(ReturnBoolean PrintCancel, PrintDialogInfo PrintDialog)
+		public void BeforePrintDialog(ReturnBoolean Cancel, PrintDialogInfo PrintDialogInfo)
 		{
 			_DLanvoTorViewEvents_BeforePrintDialogEventHandler beforePrintDialogDelegate = m_BeforePrintDialogDelegate;
 			if (beforePrintDialogDelegate != null)
 			{
-				beforePrintDialogDelegate(PrintCancel, PrintDialog);
+				beforePrintDialogDelegate(Cancel, PrintDialogInfo);
 			}
 		}
 
-		public void BeforePieceTimeMouseChange(ReturnBoolean Cancel, ref object Mode, ref object Value, Piece Piece, TivTime Time)
+		public void BeforePieceTimeMouseChange(ReturnBoolean Cancel, ref object MinTime, ref object MaxTime, Piece Piece, TivTime Which)
 		{
 			_DLanvoTorViewEvents_BeforePieceTimeMouseChangeEventHandler beforePieceTimeMouseChangeDelegate = m_BeforePieceTimeMouseChangeDelegate;
 			if (beforePieceTimeMouseChangeDelegate != null)
 			{
-				beforePieceTimeMouseChangeDelegate(Cancel, ref Mode, ref Value, Piece, Time);
+				beforePieceTimeMouseChangeDelegate(Cancel, ref MinTime, ref MaxTime, Piece, Which);
 			}
 		}
 
-		public void PreBeforePieceProgressMouseChange(bool Changeable, ref int x, ref int y, ref int Progress)
+		public void PreBeforePieceProgressMouseChange(bool From, ref int ItemIndex, ref int PieceIndex, ref int ProgressIndex)
 		{
 			_DLanvoTorViewEvents_PreBeforePieceProgressMouseChangeEventHandler preBeforePieceProgressMouseChangeDelegate = m_PreBeforePieceProgressMouseChangeDelegate;
 			if (preBeforePieceProgressMouseChangeDelegate != null)
 			{
-				preBeforePieceProgressMouseChangeDelegate(Changeable, ref x, ref y, ref Progress);
+				preBeforePieceProgressMouseChangeDelegate(From, ref ItemIndex, ref PieceIndex, ref ProgressIndex);
 			}
 		}
 
-		public void AfterPieceDivideMouseChange(System.DateTime From, System.DateTime Break, System.DateTime To, Piece Piece)
+		public void AfterPieceDivideMouseChange(System.DateTime SrcFinish, System.DateTime DivideStart, System.DateTime DivideFinish, Piece Piece)
 		{
 			_DLanvoTorViewEvents_AfterPieceDivideMouseChangeEventHandler afterPieceDivideMouseChangeDelegate = m_AfterPieceDivideMouseChangeDelegate;
 			if (afterPieceDivideMouseChangeDelegate != null)
 			{
-				afterPieceDivideMouseChangeDelegate(From, Break, To, Piece);
+				afterPieceDivideMouseChangeDelegate(SrcFinish, DivideStart, DivideFinish, Piece);
 			}
 		}
 
-		public void BeforePieceDivideMouseChange(ReturnBoolean Cancel, ref object Mode, ref object Value, Piece Piece)
+		public void BeforePieceDivideMouseChange(ReturnBoolean Cancel, ref object MinTime, ref object MaxTime, Piece Piece)
 		{
 			_DLanvoTorViewEvents_BeforePieceDivideMouseChangeEventHandler beforePieceDivideMouseChangeDelegate = m_BeforePieceDivideMouseChangeDelegate;
 			if (beforePieceDivideMouseChangeDelegate != null)
 			{
-				beforePieceDivideMouseChangeDelegate(Cancel, ref Mode, ref Value, Piece);
+				beforePieceDivideMouseChangeDelegate(Cancel, ref MinTime, ref MaxTime, Piece);
 			}
 		}
 
-		public void BeforePieceMoveMouseChange(ReturnBoolean Cancel, ref object Mode, ref object Value, Piece Piece)
+		public void BeforePieceMoveMouseChange(ReturnBoolean Cancel, ref object MinTime, ref object MaxTime, Piece Piece)
 		{
 			_DLanvoTorViewEvents_BeforePieceMoveMouseChangeEventHandler beforePieceMoveMouseChangeDelegate = m_BeforePieceMoveMouseChangeDelegate;
 			if (beforePieceMoveMouseChangeDelegate != null)
 			{
-				beforePieceMoveMouseChangeDelegate(Cancel, ref Mode, ref Value, Piece);
+				beforePieceMoveMouseChangeDelegate(Cancel, ref MinTime, ref MaxTime, Piece);
 			}
 		}
 
-		public void AfterCellIndentMouseChange(int Mode, Cell Cell)
+		public void AfterCellIndentMouseChange(int NewIndentLevel, Cell Cell)
 		{
 			_DLanvoTorViewEvents_AfterCellIndentMouseChangeEventHandler afterCellIndentMouseChangeDelegate = m_AfterCellIndentMouseChangeDelegate;
 			if (afterCellIndentMouseChangeDelegate != null)
 			{
-				afterCellIndentMouseChangeDelegate(Mode, Cell);
+				afterCellIndentMouseChangeDelegate(NewIndentLevel, Cell);
 			}
 		}
 
-		public void BeforeCellIndentMouseChange(ReturnBoolean Cancel, ref int Mode, ref int Value, Cell Cell)
+		public void BeforeCellIndentMouseChange(ReturnBoolean Cancel, ref int MinIndentLevel, ref int MaxIndentLevel, Cell Cell)
 		{
 			_DLanvoTorViewEvents_BeforeCellIndentMouseChangeEventHandler beforeCellIndentMouseChangeDelegate = m_BeforeCellIndentMouseChangeDelegate;
 			if (beforeCellIndentMouseChangeDelegate != null)
 			{
-				beforeCellIndentMouseChangeDelegate(Cancel, ref Mode, ref Value, Cell);
+				beforeCellIndentMouseChangeDelegate(Cancel, ref MinIndentLevel, ref MaxIndentLevel, Cell);
 			}
 		}
 
-		public void AfterPieceProgressMouseChange(bool Both, float Changeable, Piece Piece, int Progress)
+		public void AfterPieceProgressMouseChange(bool From, float NewPercent, Piece Piece, int ProgressIndex)
 		{
 			_DLanvoTorViewEvents_AfterPieceProgressMouseChangeEventHandler afterPieceProgressMouseChangeDelegate = m_AfterPieceProgressMouseChangeDelegate;
 			if (afterPieceProgressMouseChangeDelegate != null)
 			{
-				afterPieceProgressMouseChangeDelegate(Both, Changeable, Piece, Progress);
+				afterPieceProgressMouseChangeDelegate(From, NewPercent, Piece, ProgressIndex);
 			}
 		}
 
-		public void BeforePieceProgressMouseChange(ReturnBoolean Cancel, bool Both, ref object Mode, ref object Value, Piece Piece, int Progress)
+		public void BeforePieceProgressMouseChange(ReturnBoolean Cancel, bool From, ref object MinPercent, ref object MaxPercent, Piece Piece, int ProgressIndex)
 		{
 			_DLanvoTorViewEvents_BeforePieceProgressMouseChangeEventHandler beforePieceProgressMouseChangeDelegate = m_BeforePieceProgressMouseChangeDelegate;
 			if (beforePieceProgressMouseChangeDelegate != null)
 			{
-				beforePieceProgressMouseChangeDelegate(Cancel, Both, ref Mode, ref Value, Piece, Progress);
+				beforePieceProgressMouseChangeDelegate(Cancel, From, ref MinPercent, ref MaxPercent, Piece, ProgressIndex);
 			}
 		}
 
-		public void PiecePaneTrackingEnd(Point Point, float X, float Y)
+		public void PiecePaneTrackingEnd(Point TopLeft, float Width, float Height)
 		{
 			_DLanvoTorViewEvents_PiecePaneTrackingEndEventHandler piecePaneTrackingEndDelegate = m_PiecePaneTrackingEndDelegate;
 			if (piecePaneTrackingEndDelegate != null)
 			{
-				piecePaneTrackingEndDelegate(Point, X, Y);
+				piecePaneTrackingEndDelegate(TopLeft, Width, Height);
 			}
 		}
 
-		public void AfterBalloonEdit(ReturnBoolean Cancel, ReturnVariant Value)
+		public void AfterBalloonEdit(ReturnBoolean Cancel, ReturnVariant NewValue)
 		{
 			_DLanvoTorViewEvents_AfterBalloonEditEventHandler afterBalloonEditDelegate = m_AfterBalloonEditDelegate;
 			if (afterBalloonEditDelegate != null)
 			{
-				afterBalloonEditDelegate(Cancel, Value);
+				afterBalloonEditDelegate(Cancel, NewValue);
 			}
 		}
 
@@ -299,39 +299,39 @@ namespace GarleVia
 			}
 		}
 
-		public void PieceMoveStart(ReturnBoolean Cancel, Point PreviousOrigin, Point NewOrigin, Piece Piece)
+		public void PieceMoveStart(ReturnBoolean Cancel, Point StartPoint, Point CurrentPoint, Piece Piece)
 		{
 			_DLanvoTorViewEvents_PieceMoveStartEventHandler pieceMoveStartDelegate = m_PieceMoveStartDelegate;
 			if (pieceMoveStartDelegate != null)
 			{
-				pieceMoveStartDelegate(Cancel, PreviousOrigin, NewOrigin, Piece);
+				pieceMoveStartDelegate(Cancel, StartPoint, CurrentPoint, Piece);
 			}
 		}
 
-		public void AfterColumnWidthChange(ReturnBoolean CallFromAfterScaleWidthChange, float Width, ColumnHeader ColumnHeader)
+		public void AfterColumnWidthChange(ReturnBoolean Cancel, float Width, ColumnHeader ColumnHeader)
 		{
 			_DLanvoTorViewEvents_AfterColumnWidthChangeEventHandler afterColumnWidthChangeDelegate = m_AfterColumnWidthChangeDelegate;
 			if (afterColumnWidthChangeDelegate != null)
 			{
-				afterColumnWidthChangeDelegate(CallFromAfterScaleWidthChange, Width, ColumnHeader);
+				afterColumnWidthChangeDelegate(Cancel, Width, ColumnHeader);
 			}
 		}
 
-		public void AfterCellPaneWidthChange(ReturnBoolean CallFromAfterScaleWidthChange, float Width)
+		public void AfterCellPaneWidthChange(ReturnBoolean Cancel, float Width)
 		{
 			_DLanvoTorViewEvents_AfterCellPaneWidthChangeEventHandler afterCellPaneWidthChangeDelegate = m_AfterCellPaneWidthChangeDelegate;
 			if (afterCellPaneWidthChangeDelegate != null)
 			{
-				afterCellPaneWidthChangeDelegate(CallFromAfterScaleWidthChange, Width);
+				afterCellPaneWidthChangeDelegate(Cancel, Width);
 			}
 		}
 
-		public void AfterWidthPerScaleChange(ReturnBoolean CallFromAfterScaleWidthChange, float Width)
+		public void AfterWidthPerScaleChange(ReturnBoolean Cancel, float Width)
 		{
 			_DLanvoTorViewEvents_AfterWidthPerScaleChangeEventHandler afterWidthPerScaleChangeDelegate = m_AfterWidthPerScaleChangeDelegate;
 			if (afterWidthPerScaleChangeDelegate != null)
 			{
-				afterWidthPerScaleChangeDelegate(CallFromAfterScaleWidthChange, Width);
+				afterWidthPerScaleChangeDelegate(Cancel, Width);
 			}
 		}
 
@@ -344,66 +344,66 @@ namespace GarleVia
 			}
 		}
 
-		public void EndPrint(TivPrintMethod Method, TivPrintResult Result, TivPrintDetail Detail)
+		public void EndPrint(TivPrintMethod PrintMethod, TivPrintResult PrintResult, TivPrintDetail PrintDetail)
 		{
 			_DLanvoTorViewEvents_EndPrintEventHandler endPrintDelegate = m_EndPrintDelegate;
 			if (endPrintDelegate != null)
 			{
-				endPrintDelegate(Method, Result, Detail);
+				endPrintDelegate(PrintMethod, PrintResult, PrintDetail);
 			}
 		}
 
-		public void DragTipFormat(TivDragPattern Format, System.DateTime From, System.DateTime To, int Row, int ColIndex, ReturnString TipText)
+		public void DragTipFormat(TivDragPattern DragPattern, System.DateTime StartTime, System.DateTime FinishTime, int StartIndex, int FinishIndex, ReturnString Tip)
 		{
 			_DLanvoTorViewEvents_DragTipFormatEventHandler dragTipFormatDelegate = m_DragTipFormatDelegate;
 			if (dragTipFormatDelegate != null)
 			{
-				dragTipFormatDelegate(Format, From, To, Row, ColIndex, TipText);
+				dragTipFormatDelegate(DragPattern, StartTime, FinishTime, StartIndex, FinishIndex, Tip);
 			}
 		}
 
-		public void AfterVerScroll(short Start)
+		public void AfterVerScroll(short VerScroll)
 		{
 			_DLanvoTorViewEvents_AfterVerScrollEventHandler afterVerScrollDelegate = m_AfterVerScrollDelegate;
 			if (afterVerScrollDelegate != null)
 			{
-				afterVerScrollDelegate(Start);
+				afterVerScrollDelegate(VerScroll);
 			}
 		}
 
-		public void BeforeVerScroll(ReturnBoolean Cancel, short Value, ReturnLong TopRow)
+		public void BeforeVerScroll(ReturnBoolean Cancel, short VerScroll, ReturnLong NewViewTopItem)
 		{
 			_DLanvoTorViewEvents_BeforeVerScrollEventHandler beforeVerScrollDelegate = m_BeforeVerScrollDelegate;
 			if (beforeVerScrollDelegate != null)
 			{
-				beforeVerScrollDelegate(Cancel, Value, TopRow);
+				beforeVerScrollDelegate(Cancel, VerScroll, NewViewTopItem);
 			}
 		}
 
-		public void AfterHorScroll(short Start)
+		public void AfterHorScroll(short HorScroll)
 		{
 			_DLanvoTorViewEvents_AfterHorScrollEventHandler afterHorScrollDelegate = m_AfterHorScrollDelegate;
 			if (afterHorScrollDelegate != null)
 			{
-				afterHorScrollDelegate(Start);
+				afterHorScrollDelegate(HorScroll);
 			}
 		}
 
-		public void BeforeHorScroll(ReturnBoolean Cancel, short Value, ReturnDate LeftTime)
+		public void BeforeHorScroll(ReturnBoolean Cancel, short HorScroll, ReturnDate NewViewTopTime)
 		{
 			_DLanvoTorViewEvents_BeforeHorScrollEventHandler beforeHorScrollDelegate = m_BeforeHorScrollDelegate;
 			if (beforeHorScrollDelegate != null)
 			{
-				beforeHorScrollDelegate(Cancel, Value, LeftTime);
+				beforeHorScrollDelegate(Cancel, HorScroll, NewViewTopTime);
 			}
 		}
 
-		public void AfterPieceMove(ReturnBoolean Cancel, int Distance)
+		public void AfterPieceMove(ReturnBoolean Cancel, int Minutes)
 		{
 			_DLanvoTorViewEvents_AfterPieceMoveEventHandler afterPieceMoveDelegate = m_AfterPieceMoveDelegate;
 			if (afterPieceMoveDelegate != null)
 			{
-				afterPieceMoveDelegate(Cancel, Distance);
+				afterPieceMoveDelegate(Cancel, Minutes);
 			}
 		}
 
@@ -416,66 +416,66 @@ namespace GarleVia
 			}
 		}
 
-		public void FooterPrint(int page, int top, int left, int width, int height, int realtop, int realleft)
+		public void FooterPrint(int hdc, int Left, int Top, int Right, int Bottom, int CurPage, int NumPages)
 		{
 			_DLanvoTorViewEvents_FooterPrintEventHandler footerPrintDelegate = m_FooterPrintDelegate;
 			if (footerPrintDelegate != null)
 			{
-				footerPrintDelegate(page, top, left, width, height, realtop, realleft);
+				footerPrintDelegate(hdc, Left, Top, Right, Bottom, CurPage, NumPages);
 			}
 		}
 
-		public void HeaderPrint(int page, int top, int left, int width, int height, int realtop, int realleft)
+		public void HeaderPrint(int hdc, int Left, int Top, int Right, int Bottom, int CurPage, int NumPages)
 		{
 			_DLanvoTorViewEvents_HeaderPrintEventHandler headerPrintDelegate = m_HeaderPrintDelegate;
 			if (headerPrintDelegate != null)
 			{
-				headerPrintDelegate(page, top, left, width, height, realtop, realleft);
+				headerPrintDelegate(hdc, Left, Top, Right, Bottom, CurPage, NumPages);
 			}
 		}
 
-		public void Compare(ReturnBoolean Result, Item Item1, Item Item2)
+		public void Compare(ReturnBoolean Swap, Item LeftItem, Item RightItem)
 		{
 			_DLanvoTorViewEvents_CompareEventHandler compareDelegate = m_CompareDelegate;
 			if (compareDelegate != null)
 			{
-				compareDelegate(Result, Item1, Item2);
+				compareDelegate(Swap, LeftItem, RightItem);
 			}
 		}
 
-		public void AfterPieceTimeChange(ReturnBoolean Cancel, short sIndex, ReturnDate Point)
+		public void AfterPieceTimeChange(ReturnBoolean Cancel, short Which, ReturnDate Time)
 		{
 			_DLanvoTorViewEvents_AfterPieceTimeChangeEventHandler afterPieceTimeChangeDelegate = m_AfterPieceTimeChangeDelegate;
 			if (afterPieceTimeChangeDelegate != null)
 			{
-				afterPieceTimeChangeDelegate(Cancel, sIndex, Point);
+				afterPieceTimeChangeDelegate(Cancel, Which, Time);
 			}
 		}
 
-		public void BeforePieceTimeChange(ReturnBoolean Cancel, short sIndex)
+		public void BeforePieceTimeChange(ReturnBoolean Cancel, short Which)
 		{
 			_DLanvoTorViewEvents_BeforePieceTimeChangeEventHandler beforePieceTimeChangeDelegate = m_BeforePieceTimeChangeDelegate;
 			if (beforePieceTimeChangeDelegate != null)
 			{
-				beforePieceTimeChangeDelegate(Cancel, sIndex);
+				beforePieceTimeChangeDelegate(Cancel, Which);
 			}
 		}
 
-		public void AfterPieceAdd(ReturnBoolean Cancel, ReturnDate From, ReturnDate To, Item Item)
+		public void AfterPieceAdd(ReturnBoolean Cancel, ReturnDate Start, ReturnDate Finish, Item Item)
 		{
 			_DLanvoTorViewEvents_AfterPieceAddEventHandler afterPieceAddDelegate = m_AfterPieceAddDelegate;
 			if (afterPieceAddDelegate != null)
 			{
-				afterPieceAddDelegate(Cancel, From, To, Item);
+				afterPieceAddDelegate(Cancel, Start, Finish, Item);
 			}
 		}
 
-		public void BeforePieceAdd(ReturnBoolean Cancel, System.DateTime Point, Item Item)
+		public void BeforePieceAdd(ReturnBoolean Cancel, System.DateTime Time, Item Item)
 		{
 			_DLanvoTorViewEvents_BeforePieceAddEventHandler beforePieceAddDelegate = m_BeforePieceAddDelegate;
 			if (beforePieceAddDelegate != null)
 			{
-				beforePieceAddDelegate(Cancel, Point, Item);
+				beforePieceAddDelegate(Cancel, Time, Item);
 			}
 		}
 
@@ -497,12 +497,12 @@ namespace GarleVia
 			}
 		}
 
-		public void AfterCellEdit(ReturnBoolean Cancel, ReturnVariant Value)
+		public void AfterCellEdit(ReturnBoolean Cancel, ReturnVariant NewValue)
 		{
 			_DLanvoTorViewEvents_AfterCellEditEventHandler afterCellEditDelegate = m_AfterCellEditDelegate;
 			if (afterCellEditDelegate != null)
 			{
-				afterCellEditDelegate(Cancel, Value);
+				afterCellEditDelegate(Cancel, NewValue);
 			}
 		}
 
@@ -533,21 +533,21 @@ namespace GarleVia
 			}
 		}
 
-		public void OLEDragDrop(ref DataObject Data, ReturnLong Effect, ref short Button, ref short Shift, ref float x, ref float y, bool bDone)
+		public void OLEDragDrop(ref DataObject Data, ReturnLong Effect, ref short Button, ref short Shift, ref float X, ref float Y, bool LocalDragDrop)
 		{
 			_DLanvoTorViewEvents_OLEDragDropEventHandler oLEDragDropDelegate = m_OLEDragDropDelegate;
 			if (oLEDragDropDelegate != null)
 			{
-				oLEDragDropDelegate(ref Data, Effect, ref Button, ref Shift, ref x, ref y, bDone);
+				oLEDragDropDelegate(ref Data, Effect, ref Button, ref Shift, ref X, ref Y, LocalDragDrop);
 			}
 		}
 
-		public void OLEDragOver(ref DataObject Data, ReturnLong Effect, ref short Button, ref short Shift, ref float x, ref float y, ReturnInteger State, bool bDone)
+		public void OLEDragOver(ref DataObject Data, ReturnLong Effect, ref short Button, ref short Shift, ref float X, ref float Y, ReturnInteger State, bool LocalDragDrop)
 		{
 			_DLanvoTorViewEvents_OLEDragOverEventHandler oLEDragOverDelegate = m_OLEDragOverDelegate;
 			if (oLEDragOverDelegate != null)
 			{
-				oLEDragOverDelegate(ref Data, Effect, ref Button, ref Shift, ref x, ref y, State, bDone);
+				oLEDragOverDelegate(ref Data, Effect, ref Button, ref Shift, ref X, ref Y, State, LocalDragDrop);
 			}
 		}
 
@@ -587,30 +587,30 @@ namespace GarleVia
 			}
 		}
 
-		public void MouseUp(short Button, short Shift, int x, int y)
+		public void MouseUp(short Button, short Shift, int X, int Y)
 		{
 			_DLanvoTorViewEvents_MouseUpEventHandler mouseUpDelegate = m_MouseUpDelegate;
 			if (mouseUpDelegate != null)
 			{
-				mouseUpDelegate(Button, Shift, x, y);
+				mouseUpDelegate(Button, Shift, X, Y);
 			}
 		}
 
-		public void MouseMove(short Button, short Shift, int x, int y)
+		public void MouseMove(short Button, short Shift, int X, int Y)
 		{
 			_DLanvoTorViewEvents_MouseMoveEventHandler mouseMoveDelegate = m_MouseMoveDelegate;
 			if (mouseMoveDelegate != null)
 			{
-				mouseMoveDelegate(Button, Shift, x, y);
+				mouseMoveDelegate(Button, Shift, X, Y);
 			}
 		}
 
-		public void MouseDown(short Button, short Shift, int x, int y)
+		public void MouseDown(short Button, short Shift, int X, int Y)
 		{
 			_DLanvoTorViewEvents_MouseDownEventHandler mouseDownDelegate = m_MouseDownDelegate;
 			if (mouseDownDelegate != null)
 			{
-				mouseDownDelegate(Button, Shift, x, y);
+				mouseDownDelegate(Button, Shift, X, Y);
 			}
 		}
 
@@ -623,12 +623,12 @@ namespace GarleVia
 			}
 		}
 
-		public void KeyPress(ReturnInteger KeyChar)
+		public void KeyPress(ReturnInteger KeyAscii)
 		{
 			_DLanvoTorViewEvents_KeyPressEventHandler keyPressDelegate = m_KeyPressDelegate;
 			if (keyPressDelegate != null)
 			{
-				keyPressDelegate(KeyChar);
+				keyPressDelegate(KeyAscii);
 			}
 		}
 
