@@ -48,7 +48,7 @@ namespace GarleVia {
             // If this call throws, Init exits before either field is assigned, so
             // m_ConnectionPoint stays null and a later add_ call tries the lookup again.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out pConnectionPoint);
-            m_ConnectionPoint = ((UCOMIConnectionPoint)(pConnectionPoint));
+            m_ConnectionPoint = pConnectionPoint;
             // A fresh list is created only here, so an add_ call that follows a full unsubscribe
             // starts from an empty list.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -118,9 +118,8 @@ namespace GarleVia {
                     // m_AfterPrintDialogDelegate is never set. Delegate Equals compares target and
                     // method, so a separately created delegate for the same method on the same
                     // object still matches.
-                    if ((((tmp_sinkHelper.m_AfterPrintDialogDelegate != null) 
-                                && tmp_sinkHelper.m_AfterPrintDialogDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_AfterPrintDialogDelegate != null) 
+                                && tmp_sinkHelper.m_AfterPrintDialogDelegate.Equals(handler))) {
                         // Taken out of the list before Unadvise. The helper stays reachable
                         // through the local variable, which still supplies the cookie.
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
@@ -189,9 +188,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_BeforePrintDialogDelegate != null) 
-                                && tmp_sinkHelper.m_BeforePrintDialogDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_BeforePrintDialogDelegate != null) 
+                                && tmp_sinkHelper.m_BeforePrintDialogDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         // Example with helpers [BeforePrintDialog h] only: tmp_count is 1, so
@@ -249,9 +247,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_BeforePieceTimeMouseChangeDelegate != null) 
-                                && tmp_sinkHelper.m_BeforePieceTimeMouseChangeDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_BeforePieceTimeMouseChangeDelegate != null) 
+                                && tmp_sinkHelper.m_BeforePieceTimeMouseChangeDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         // Unadvise receives the cookie that Advise returned for this helper, not
                         // the cookie of any other subscription on the same connection point.
@@ -307,9 +304,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_PreBeforePieceProgressMouseChangeDelegate != null) 
-                                && tmp_sinkHelper.m_PreBeforePieceProgressMouseChangeDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_PreBeforePieceProgressMouseChangeDelegate != null) 
+                                && tmp_sinkHelper.m_PreBeforePieceProgressMouseChangeDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         // More than one helper existed before this removal, so at least one
@@ -366,9 +362,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_AfterPieceDivideMouseChangeDelegate != null) 
-                                && tmp_sinkHelper.m_AfterPieceDivideMouseChangeDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_AfterPieceDivideMouseChangeDelegate != null) 
+                                && tmp_sinkHelper.m_AfterPieceDivideMouseChangeDelegate.Equals(handler))) {
                         // Removes by index because the scan already knows the position. The helper
                         // is still held in the local variable for its cookie.
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
@@ -425,9 +420,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_BeforePieceDivideMouseChangeDelegate != null) 
-                                && tmp_sinkHelper.m_BeforePieceDivideMouseChangeDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_BeforePieceDivideMouseChangeDelegate != null) 
+                                && tmp_sinkHelper.m_BeforePieceDivideMouseChangeDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
@@ -481,9 +475,8 @@ namespace GarleVia {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     // Both conditions must hold. The null test comes first, so Equals is never
                     // called on a missing delegate.
-                    if ((((tmp_sinkHelper.m_BeforePieceMoveMouseChangeDelegate != null) 
-                                && tmp_sinkHelper.m_BeforePieceMoveMouseChangeDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_BeforePieceMoveMouseChangeDelegate != null) 
+                                && tmp_sinkHelper.m_BeforePieceMoveMouseChangeDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
@@ -537,9 +530,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_AfterCellIndentMouseChangeDelegate != null) 
-                                && tmp_sinkHelper.m_AfterCellIndentMouseChangeDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_AfterCellIndentMouseChangeDelegate != null) 
+                                && tmp_sinkHelper.m_AfterCellIndentMouseChangeDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
@@ -593,9 +585,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_BeforeCellIndentMouseChangeDelegate != null) 
-                                && tmp_sinkHelper.m_BeforeCellIndentMouseChangeDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_BeforeCellIndentMouseChangeDelegate != null) 
+                                && tmp_sinkHelper.m_BeforeCellIndentMouseChangeDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
@@ -651,9 +642,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_AfterPieceProgressMouseChangeDelegate != null) 
-                                && tmp_sinkHelper.m_AfterPieceProgressMouseChangeDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_AfterPieceProgressMouseChangeDelegate != null) 
+                                && tmp_sinkHelper.m_AfterPieceProgressMouseChangeDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
@@ -708,9 +698,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_BeforePieceProgressMouseChangeDelegate != null) 
-                                && tmp_sinkHelper.m_BeforePieceProgressMouseChangeDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_BeforePieceProgressMouseChangeDelegate != null) 
+                                && tmp_sinkHelper.m_BeforePieceProgressMouseChangeDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
@@ -765,9 +754,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_PiecePaneTrackingEndDelegate != null) 
-                                && tmp_sinkHelper.m_PiecePaneTrackingEndDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_PiecePaneTrackingEndDelegate != null) 
+                                && tmp_sinkHelper.m_PiecePaneTrackingEndDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
@@ -820,9 +808,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_AfterBalloonEditDelegate != null) 
-                                && tmp_sinkHelper.m_AfterBalloonEditDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_AfterBalloonEditDelegate != null) 
+                                && tmp_sinkHelper.m_AfterBalloonEditDelegate.Equals(handler))) {
                         // Removal by index keeps the remaining helpers in their original order.
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
@@ -875,9 +862,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_BeforeBalloonEditDelegate != null) 
-                                && tmp_sinkHelper.m_BeforeBalloonEditDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_BeforeBalloonEditDelegate != null) 
+                                && tmp_sinkHelper.m_BeforeBalloonEditDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
@@ -930,9 +916,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_PieceMoveStartDelegate != null) 
-                                && tmp_sinkHelper.m_PieceMoveStartDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_PieceMoveStartDelegate != null) 
+                                && tmp_sinkHelper.m_PieceMoveStartDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
@@ -983,9 +968,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_AfterColumnWidthChangeDelegate != null) 
-                                && tmp_sinkHelper.m_AfterColumnWidthChangeDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_AfterColumnWidthChangeDelegate != null) 
+                                && tmp_sinkHelper.m_AfterColumnWidthChangeDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
@@ -1036,9 +1020,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_AfterCellPaneWidthChangeDelegate != null) 
-                                && tmp_sinkHelper.m_AfterCellPaneWidthChangeDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_AfterCellPaneWidthChangeDelegate != null) 
+                                && tmp_sinkHelper.m_AfterCellPaneWidthChangeDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
@@ -1090,9 +1073,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_AfterWidthPerScaleChangeDelegate != null) 
-                                && tmp_sinkHelper.m_AfterWidthPerScaleChangeDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_AfterWidthPerScaleChangeDelegate != null) 
+                                && tmp_sinkHelper.m_AfterWidthPerScaleChangeDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
@@ -1143,9 +1125,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_RequestTipTextDelegate != null) 
-                                && tmp_sinkHelper.m_RequestTipTextDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_RequestTipTextDelegate != null) 
+                                && tmp_sinkHelper.m_RequestTipTextDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
@@ -1196,9 +1177,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_EndPrintDelegate != null) 
-                                && tmp_sinkHelper.m_EndPrintDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_EndPrintDelegate != null) 
+                                && tmp_sinkHelper.m_EndPrintDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
@@ -1248,9 +1228,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_DragTipFormatDelegate != null) 
-                                && tmp_sinkHelper.m_DragTipFormatDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_DragTipFormatDelegate != null) 
+                                && tmp_sinkHelper.m_DragTipFormatDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
@@ -1301,9 +1280,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_AfterVerScrollDelegate != null) 
-                                && tmp_sinkHelper.m_AfterVerScrollDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_AfterVerScrollDelegate != null) 
+                                && tmp_sinkHelper.m_AfterVerScrollDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
@@ -1356,9 +1334,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_BeforeVerScrollDelegate != null) 
-                                && tmp_sinkHelper.m_BeforeVerScrollDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_BeforeVerScrollDelegate != null) 
+                                && tmp_sinkHelper.m_BeforeVerScrollDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
@@ -1409,9 +1386,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_AfterHorScrollDelegate != null) 
-                                && tmp_sinkHelper.m_AfterHorScrollDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_AfterHorScrollDelegate != null) 
+                                && tmp_sinkHelper.m_AfterHorScrollDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         // In that example tmp_count was 3, so this branch keeps the connection
@@ -1466,9 +1442,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_BeforeHorScrollDelegate != null) 
-                                && tmp_sinkHelper.m_BeforeHorScrollDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_BeforeHorScrollDelegate != null) 
+                                && tmp_sinkHelper.m_BeforeHorScrollDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
@@ -1519,9 +1494,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_AfterPieceMoveDelegate != null) 
-                                && tmp_sinkHelper.m_AfterPieceMoveDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_AfterPieceMoveDelegate != null) 
+                                && tmp_sinkHelper.m_AfterPieceMoveDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         // The cookie comes from the same helper just taken out of the list, so
                         // Unadvise ends exactly the connection made by its add_AfterPieceMove
@@ -1576,9 +1550,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_BeforePieceMoveDelegate != null) 
-                                && tmp_sinkHelper.m_BeforePieceMoveDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_BeforePieceMoveDelegate != null) 
+                                && tmp_sinkHelper.m_BeforePieceMoveDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
@@ -1630,9 +1603,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_FooterPrintDelegate != null) 
-                                && tmp_sinkHelper.m_FooterPrintDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_FooterPrintDelegate != null) 
+                                && tmp_sinkHelper.m_FooterPrintDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
@@ -1683,9 +1655,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_HeaderPrintDelegate != null) 
-                                && tmp_sinkHelper.m_HeaderPrintDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_HeaderPrintDelegate != null) 
+                                && tmp_sinkHelper.m_HeaderPrintDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
@@ -1737,9 +1708,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_CompareDelegate != null) 
-                                && tmp_sinkHelper.m_CompareDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_CompareDelegate != null) 
+                                && tmp_sinkHelper.m_CompareDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         // When other helpers remain, a removal leaves both shared fields as they
@@ -1793,9 +1763,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_AfterPieceTimeChangeDelegate != null) 
-                                && tmp_sinkHelper.m_AfterPieceTimeChangeDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_AfterPieceTimeChangeDelegate != null) 
+                                && tmp_sinkHelper.m_AfterPieceTimeChangeDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
@@ -1847,9 +1816,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_BeforePieceTimeChangeDelegate != null) 
-                                && tmp_sinkHelper.m_BeforePieceTimeChangeDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_BeforePieceTimeChangeDelegate != null) 
+                                && tmp_sinkHelper.m_BeforePieceTimeChangeDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         // In that single-helper example tmp_count is 1, so the else branch runs.
@@ -1901,9 +1869,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_AfterPieceAddDelegate != null) 
-                                && tmp_sinkHelper.m_AfterPieceAddDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_AfterPieceAddDelegate != null) 
+                                && tmp_sinkHelper.m_AfterPieceAddDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
@@ -1954,9 +1921,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_BeforePieceAddDelegate != null) 
-                                && tmp_sinkHelper.m_BeforePieceAddDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_BeforePieceAddDelegate != null) 
+                                && tmp_sinkHelper.m_BeforePieceAddDelegate.Equals(handler))) {
                         // After RemoveAt, the item that followed moves into tmp_index while
                         // tmp_count still counts the removed item, which is why the loop does not
                         // continue.
@@ -2011,9 +1977,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_AfterCellSelectDelegate != null) 
-                                && tmp_sinkHelper.m_AfterCellSelectDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_AfterCellSelectDelegate != null) 
+                                && tmp_sinkHelper.m_AfterCellSelectDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
@@ -2064,9 +2029,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_AfterPieceSelectDelegate != null) 
-                                && tmp_sinkHelper.m_AfterPieceSelectDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_AfterPieceSelectDelegate != null) 
+                                && tmp_sinkHelper.m_AfterPieceSelectDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         // Ends only this helper's AfterPieceSelect connection. The connection
                         // point itself stays shared.
@@ -2118,9 +2082,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_AfterCellEditDelegate != null) 
-                                && tmp_sinkHelper.m_AfterCellEditDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_AfterCellEditDelegate != null) 
+                                && tmp_sinkHelper.m_AfterCellEditDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
@@ -2173,9 +2136,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_BeforeCellEditDelegate != null) 
-                                && tmp_sinkHelper.m_BeforeCellEditDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_BeforeCellEditDelegate != null) 
+                                && tmp_sinkHelper.m_BeforeCellEditDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
@@ -2226,9 +2188,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_PieceFinishDelegate != null) 
-                                && tmp_sinkHelper.m_PieceFinishDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_PieceFinishDelegate != null) 
+                                && tmp_sinkHelper.m_PieceFinishDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
@@ -2278,9 +2239,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_PieceStartDelegate != null) 
-                                && tmp_sinkHelper.m_PieceStartDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_PieceStartDelegate != null) 
+                                && tmp_sinkHelper.m_PieceStartDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
@@ -2332,9 +2292,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_OLEDragDropDelegate != null) 
-                                && tmp_sinkHelper.m_OLEDragDropDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_OLEDragDropDelegate != null) 
+                                && tmp_sinkHelper.m_OLEDragDropDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
@@ -2384,9 +2343,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_OLEDragOverDelegate != null) 
-                                && tmp_sinkHelper.m_OLEDragOverDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_OLEDragOverDelegate != null) 
+                                && tmp_sinkHelper.m_OLEDragOverDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         // More than one helper existed, so the shared connection point must stay
@@ -2437,9 +2395,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_OLECompleteDragDelegate != null) 
-                                && tmp_sinkHelper.m_OLECompleteDragDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_OLECompleteDragDelegate != null) 
+                                && tmp_sinkHelper.m_OLECompleteDragDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
@@ -2488,9 +2445,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_OLESetDataDelegate != null) 
-                                && tmp_sinkHelper.m_OLESetDataDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_OLESetDataDelegate != null) 
+                                && tmp_sinkHelper.m_OLESetDataDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
@@ -2541,9 +2497,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_OLEGiveFeedbackDelegate != null) 
-                                && tmp_sinkHelper.m_OLEGiveFeedbackDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_OLEGiveFeedbackDelegate != null) 
+                                && tmp_sinkHelper.m_OLEGiveFeedbackDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
@@ -2592,9 +2547,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_OLEStartDragDelegate != null) 
-                                && tmp_sinkHelper.m_OLEStartDragDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_OLEStartDragDelegate != null) 
+                                && tmp_sinkHelper.m_OLEStartDragDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
@@ -2644,9 +2598,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_MouseUpDelegate != null) 
-                                && tmp_sinkHelper.m_MouseUpDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_MouseUpDelegate != null) 
+                                && tmp_sinkHelper.m_MouseUpDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
@@ -2697,9 +2650,8 @@ namespace GarleVia {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
                     // The null test rejects helpers of other events, and Equals then compares
                     // target and method.
-                    if ((((tmp_sinkHelper.m_MouseMoveDelegate != null) 
-                                && tmp_sinkHelper.m_MouseMoveDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_MouseMoveDelegate != null) 
+                                && tmp_sinkHelper.m_MouseMoveDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
@@ -2749,9 +2701,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_MouseDownDelegate != null) 
-                                && tmp_sinkHelper.m_MouseDownDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_MouseDownDelegate != null) 
+                                && tmp_sinkHelper.m_MouseDownDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
@@ -2801,9 +2752,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_KeyUpDelegate != null) 
-                                && tmp_sinkHelper.m_KeyUpDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_KeyUpDelegate != null) 
+                                && tmp_sinkHelper.m_KeyUpDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
@@ -2852,9 +2802,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_KeyPressDelegate != null) 
-                                && tmp_sinkHelper.m_KeyPressDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_KeyPressDelegate != null) 
+                                && tmp_sinkHelper.m_KeyPressDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
@@ -2904,9 +2853,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_KeyDownDelegate != null) 
-                                && tmp_sinkHelper.m_KeyDownDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_KeyDownDelegate != null) 
+                                && tmp_sinkHelper.m_KeyDownDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
@@ -2955,9 +2903,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_DblClickDelegate != null) 
-                                && tmp_sinkHelper.m_DblClickDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_DblClickDelegate != null) 
+                                && tmp_sinkHelper.m_DblClickDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
@@ -3008,9 +2955,8 @@ namespace GarleVia {
                 int tmp_count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tmp_index = 0; (tmp_index < tmp_count); tmp_index = (tmp_index + 1)) {
                     _DLanvoTorViewEvents_SinkHelper tmp_sinkHelper = ((_DLanvoTorViewEvents_SinkHelper)(m_aEventSinkHelpers[tmp_index]));
-                    if ((((tmp_sinkHelper.m_ClickDelegate != null) 
-                                && tmp_sinkHelper.m_ClickDelegate.Equals(handler)) 
-                                == true)) {
+                    if (((tmp_sinkHelper.m_ClickDelegate != null) 
+                                && tmp_sinkHelper.m_ClickDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(tmp_index);
                         m_ConnectionPoint.Unadvise(tmp_sinkHelper.m_dwCookie);
                         if ((tmp_count > 1)) {
