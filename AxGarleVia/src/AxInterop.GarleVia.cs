@@ -1796,7 +1796,7 @@ namespace AxGarleVia
                 {
                     throw new InvalidActiveXStateException("PieceFont", ActiveXInvokeKind.PropertyGet);
                 }
-                return (Font) GetFontFromIFont(this.ocx.PieceFont);
+                return GetFontFromIFont(this.ocx.PieceFont);
             }
             set
             {
@@ -1815,7 +1815,7 @@ namespace AxGarleVia
             {
                 if ((this.ocx != null) && base.PropsValid())
                 {
-                    return (Font) GetFontFromIFont(this.ocx.Font);
+                    return GetFontFromIFont(this.ocx.Font);
                 }
                 return base.Font;
             }
