@@ -37,8 +37,8 @@ namespace GarleVia {
         /// <summary>
         /// Looks up the connection point for the event interface identified by the GUID below and
         /// starts an empty helper list. Callers hold the lock and call this only when
-        /// m_ConnectionPoint is null, which in the shown code means the list is also null, so no
-        /// list with live cookies is lost.
+        /// m_ConnectionPoint is null, which means the list is also null, so no list with live
+        /// cookies is lost.
         /// </summary>
         private void Init() {
             UCOMIConnectionPoint pConnectionPoint = null;
@@ -593,9 +593,9 @@ namespace GarleVia {
                             break;
                         }
                         else {
-                            // Both fields are cleared together, and Init sets both together. In
-                            // the shown code a null m_ConnectionPoint therefore always goes with a
-                            // list that the next add_ call must rebuild.
+                            // Both fields are cleared together, and Init sets both together, so
+                            // a null m_ConnectionPoint always goes with a list that the next add_
+                            // call must rebuild.
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                             break;
